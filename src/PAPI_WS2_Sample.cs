@@ -80,6 +80,29 @@ namespace PAPI_WS2_Sample.papiws
     }
     [GeneratedCode("System.Xml", "2.0.50727.42")]
     [Serializable]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [XmlType(Namespace="http://bea.com/albpm/PapiWebService")]
+    public class instanceCanBeEscalatedResponse
+    {
+        
+        private bool canBeEscalatedField;
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public bool canBeEscalated
+        {
+            get
+            {
+                return this.canBeEscalatedField;
+            }
+            set
+            {
+                this.canBeEscalatedField = value;
+            }
+        }
+    }
+    [GeneratedCode("System.Xml", "2.0.50727.42")]
+    [Serializable]
     [DebuggerStepThrough]
     [DesignerCategory("code")]
     [XmlType(Namespace="http://bea.com/albpm/PapiWebService")]
@@ -1076,6 +1099,362 @@ namespace PAPI_WS2_Sample.papiws
             set
             {
                 this.hasNewInstancesField = value;
+            }
+        }
+    }
+    [GeneratedCode("System.Xml", "2.0.50727.42")]
+    [Serializable]
+    [XmlType(Namespace="http://bea.com/albpm/PapiWebService")]
+    public enum participantFor
+    {
+        
+        REASSIGN,
+        
+        DELEGATE,
+        
+        ESCALATE
+    }
+    [GeneratedCode("System.Xml", "2.0.50727.42")]
+    [Serializable]
+    [XmlType(Namespace="http://bea.com/albpm/PapiWebService")]
+    public enum presentationType
+    {
+        
+        ACTIVITY,
+        
+        APPLICATIONS,
+        
+        ATTACHMENTS,
+        
+        FOLDER,
+        
+        INSTANCES
+    }
+    [GeneratedCode("System.Xml", "2.0.50727.42")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [XmlType(Namespace="http://bea.com/albpm/PapiWebService")]
+    public class participantBean
+    {
+        
+        private string idField;
+        
+        private string nameField;
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string id
+        {
+            get
+            {
+                return this.idField;
+            }
+            set
+            {
+                this.idField = value;
+            }
+        }
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+    }
+    [GeneratedCode("System.Xml", "2.0.50727.42")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [XmlType(Namespace="http://bea.com/albpm/PapiWebService")]
+    public class activityBean
+    {
+        
+        private string nameField;
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+    }
+    [GeneratedCode("System.Xml", "2.0.50727.42")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [XmlType(Namespace="http://bea.com/albpm/PapiWebService")]
+    public class instanceActivityPairBean
+    {
+        
+        private string instanceIdField;
+        
+        private string activityNameField;
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string instanceId
+        {
+            get
+            {
+                return this.instanceIdField;
+            }
+            set
+            {
+                this.instanceIdField = value;
+            }
+        }
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string activityName
+        {
+            get
+            {
+                return this.activityNameField;
+            }
+            set
+            {
+                this.activityNameField = value;
+            }
+        }
+    }
+    [GeneratedCode("System.Xml", "2.0.50727.42")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [XmlType(Namespace="http://bea.com/albpm/PapiWebService")]
+    public class argumentsBean
+    {
+        
+        private argumentsBeanEntry[] argumentsField;
+        
+        [XmlArray(Form=XmlSchemaForm.Unqualified)]
+        [XmlArrayItem("entry", Form=XmlSchemaForm.Unqualified, IsNullable=false)]
+        public argumentsBeanEntry[] arguments
+        {
+            get
+            {
+                return this.argumentsField;
+            }
+            set
+            {
+                this.argumentsField = value;
+            }
+        }
+    }
+    [GeneratedCode("System.Xml", "2.0.50727.42")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [XmlType(AnonymousType=true, Namespace="http://bea.com/albpm/PapiWebService")]
+    public class argumentsBeanEntry
+    {
+        
+        private string keyField;
+        
+        private object valueField;
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string key
+        {
+            get
+            {
+                return this.keyField;
+            }
+            set
+            {
+                this.keyField = value;
+            }
+        }
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public object value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+    }
+    [GeneratedCode("System.Xml", "2.0.50727.42")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [XmlType(Namespace="http://bea.com/albpm/PapiWebService")]
+    public class instanceInfoBean
+    {
+        
+        private string idField;
+        
+        private string processField;
+        
+        private string activityNameField;
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string id
+        {
+            get
+            {
+                return this.idField;
+            }
+            set
+            {
+                this.idField = value;
+            }
+        }
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string process
+        {
+            get
+            {
+                return this.processField;
+            }
+            set
+            {
+                this.processField = value;
+            }
+        }
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string activityName
+        {
+            get
+            {
+                return this.activityNameField;
+            }
+            set
+            {
+                this.activityNameField = value;
+            }
+        }
+    }
+    [GeneratedCode("System.Xml", "2.0.50727.42")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [XmlType(Namespace="http://bea.com/albpm/PapiWebService")]
+    public class processBean
+    {
+        
+        private string idField;
+        
+        private string nameField;
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string id
+        {
+            get
+            {
+                return this.idField;
+            }
+            set
+            {
+                this.idField = value;
+            }
+        }
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+    }
+    [GeneratedCode("System.Xml", "2.0.50727.42")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [XmlType(Namespace="http://bea.com/albpm/PapiWebService")]
+    public class varDefinitionBean
+    {
+        
+        private string idField;
+        
+        private string nameField;
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string id
+        {
+            get
+            {
+                return this.idField;
+            }
+            set
+            {
+                this.idField = value;
+            }
+        }
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+    }
+    [GeneratedCode("System.Xml", "2.0.50727.42")]
+    [Serializable]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [XmlType(Namespace="http://bea.com/albpm/PapiWebService")]
+    public class presentationBean
+    {
+        
+        private string idField;
+        
+        private string nameField;
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string id
+        {
+            get
+            {
+                return this.idField;
+            }
+            set
+            {
+                this.idField = value;
+            }
+        }
+        
+        [XmlElement(Form=XmlSchemaForm.Unqualified)]
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
             }
         }
     }
